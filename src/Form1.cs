@@ -6,7 +6,6 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace moukoro
 {
-    [DesignerGenerated()]
     public partial class Form1 : Form
     {
         public int mouse_zenkai_X;
