@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Microsoft.VisualBasic.CompilerServices;
 
@@ -18,17 +17,14 @@ namespace moukoro
 
         private void Form1_Load(object sender, EventArgs e)
         {
-            var comboBox = ComboBox1;
-            {
-                comboBox.Items.Add("10秒");
-                comboBox.Items.Add("1分");
-                comboBox.Items.Add("4分");
-                comboBox.Items.Add("9分");
-                comboBox.Items.Add("14分");
-                comboBox.Items.Add("29分");
-                comboBox.Items.Add("59分");
-                comboBox.Text = "9分";
-            }
+            ComboBox1.Items.Add("10秒");
+            ComboBox1.Items.Add("1分");
+            ComboBox1.Items.Add("4分");
+            ComboBox1.Items.Add("9分");
+            ComboBox1.Items.Add("14分");
+            ComboBox1.Items.Add("29分");
+            ComboBox1.Items.Add("59分");
+            ComboBox1.Text = "9分";
         }
 
         private void Start_Click(object sender, EventArgs e)
@@ -75,27 +71,23 @@ namespace moukoro
 
             Timer1.Enabled = true;
             var position = Cursor.Position;
-            var x = position.X;
-            var y = position.Y;
-            mouse_zenkai_X = x;
-            mouse_zenkai_Y = y;
+            mouse_zenkai_X = position.X;
+            mouse_zenkai_Y = position.Y;
             WindowState = FormWindowState.Minimized;
         }
 
         private void Timer1_Tick(object sender, EventArgs e)
         {
             var position = Cursor.Position;
-            var x = position.X;
-            var y = position.Y;
-            if (x == mouse_zenkai_X & y == mouse_zenkai_Y)
+            if (position.X == mouse_zenkai_X && position.Y == mouse_zenkai_Y)
             {
                 Label1.ForeColor = Color.Red;
                 Label1.Text = "動いてないよ";
                 WindowState = FormWindowState.Normal;
             }
 
-            mouse_zenkai_X = x;
-            mouse_zenkai_Y = y;
+            mouse_zenkai_X = position.X;
+            mouse_zenkai_Y = position.Y;
         }
 
         private void OK_Click(object sender, EventArgs e)
@@ -104,18 +96,15 @@ namespace moukoro
             Label1.ForeColor = Color.Black;
             Label1.Text = " \u3000監視中\u3000 ";
             var position = Cursor.Position;
-            var x = position.X;
-            var y = position.Y;
-            mouse_zenkai_X = x;
-            mouse_zenkai_Y = y;
+            mouse_zenkai_X = position.X;
+            mouse_zenkai_Y = position.Y;
             WindowState = FormWindowState.Minimized;
             Timer1.Enabled = true;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
         private void 終了ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Microsoft.VisualBasic.CompilerServices.ProjectData.EndApp();
+            ProjectData.EndApp();
         }
 
         private void 使い方ToolStripMenuItem_Click(object sender, EventArgs e)
