@@ -127,7 +127,7 @@ namespace moukoro
             // 
             Label1.AutoSize = true;
             Label1.BackColor = SystemColors.Info;
-            Label1.Font = new Font("ＭＳ 明朝", 18f, FontStyle.Bold, GraphicsUnit.Point, Conversions.ToByte(128));
+            Label1.Font = new Font("ＭＳ 明朝", 18f, FontStyle.Bold, GraphicsUnit.Point, 128);
             Label1.Location = new Point(12, 107);
             Label1.Name = "Label1";
             Label1.Size = new Size(163, 24);
